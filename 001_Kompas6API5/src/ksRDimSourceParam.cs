@@ -1,0 +1,20 @@
+namespace Kompas6API5
+{
+	using System;
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// Dispatch interface; only Init is exposed.
+	/// </summary>
+	[Guid("2A4D4545-95B3-11D6-8732-00C0262CDD2C")]
+	[TypeLibType(4096)]
+	[InterfaceType(2)]
+	[ComImport]
+	public interface ksRDimSourceParam
+	{
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(4)]
+		bool Init();
+	}
+}
