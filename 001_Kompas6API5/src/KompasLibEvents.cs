@@ -66,56 +66,48 @@ namespace Kompas6API5
     /// Событие вызывается перед закрытием программы.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate bool ksKompasObjectNotify_ApplicationDestroyEventHandler();
 
     /// <summary>
     /// Событие вызывается перед закрытием всех документов.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate bool ksKompasObjectNotify_BeginCloseAllDocumentEventHandler();
 
     /// <summary>
     /// Событие вызывается перед созданием нового документа.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate bool ksKompasObjectNotify_BeginCreateEventHandler(int docType);
 
     /// <summary>
     /// Событие вызывается перед открытием чертежа или фрагмента.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate bool ksKompasObjectNotify_BeginOpenDocumentEventHandler([MarshalAs(UnmanagedType.BStr)] string fileName);
 
     /// <summary>
     /// Событие вызывается перед открытием чертежа или фрагмента.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate bool ksKompasObjectNotify_BeginOpenFileEventHandler();
 
     /// <summary>
     /// Событие вызывается при смене активного документа.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate bool ksKompasObjectNotify_ChangeActiveDocumentEventHandler([MarshalAs(UnmanagedType.IDispatch)] object newDoc, int docType);
 
     /// <summary>
     /// Событие вызывается после создания нового документа.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate bool ksKompasObjectNotify_CreateDocumentEventHandler([MarshalAs(UnmanagedType.IDispatch)] object newDoc, int docType);
 
     /// <summary>
     /// Событие вызывается после открытия чертежа или фрагмента.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate bool ksKompasObjectNotify_OpenDocumentEventHandler([MarshalAs(UnmanagedType.IDispatch)] object newDoc, int docType);
 
 }
