@@ -110,5 +110,14 @@ namespace Kompas6API5
     [ComVisible(false)]
     public delegate bool ksKompasObjectNotify_OpenDocumentEventHandler([MarshalAs(UnmanagedType.IDispatch)] object newDoc, int docType);
 
+    /// <summary>
+    /// Событийный интерфейс объекта 2D документа (DrawingObjectClass в KompasAPI7 называет
+    /// ksObject2DNotify источником событий). Ни один coclass не объявляет событий, поэтому членов нет.
+    /// </summary>
+    [ComVisible(false)]
+    public interface ksObject2DNotify_Event
+    {
+    }
+
 }
 #pragma warning restore 1591

@@ -7,47 +7,36 @@ namespace KompasAPI7
     using stdole;
 
     /// <summary>
-    /// 16 is TypeLibTypeFlags.FHidden, so the delegate is hidden in a type library, and
-    /// ComVisible(false) keeps it out of COM export. The bool a handler returns is passed back to
-    /// the host as the result of the notification.
+    /// ComVisible(false) keeps the delegate out of COM export. The bool a handler returns is
+    /// passed back to the host as the result of the notification.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate bool ksDocumentFileNotify_SaveDocumentEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate bool ksDocumentFileNotify_DeactivateEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate bool ksDocumentFileNotify_DocumentFrameOpenEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object v);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate bool ksDocumentFileNotify_CloseDocumentEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate bool ksDocumentFileNotify_BeginCloseDocumentEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate bool ksDocumentFileNotify_BeginSaveDocumentEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string fileName);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate bool ksDocumentFileNotify_BeginSaveAsDocumentEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate bool ksDocumentFileNotify_ActivateEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate bool ksDocumentFileNotify_ProcessDeactivateEventHandler(int iD);
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate bool ksDocumentFileNotify_ProcessActivateEventHandler(int iD);
 

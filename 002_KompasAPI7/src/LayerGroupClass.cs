@@ -79,6 +79,7 @@ namespace KompasAPI7
         /// Converts the COM IEnumVARIANT into a .NET IEnumerator, so foreach works over the group.
         /// </summary>
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
 

@@ -14,13 +14,13 @@ namespace Kompas.Tests
         [Fact]
         public void Job1_ParametersOf2DObjectsAreFilledAndRead()
         {
-            Assert.Equal(4, Interop.DispId(Interop.Reached<PointParam>(p => p.Init())));
-            Assert.Equal(6, Interop.DispId(Interop.Reached<LineSegParam>(p => p.Init())));
-            Assert.Equal(14, Interop.DispId(Interop.Reached<LeaderParam>(p => p.SetpPolyline(null))));
-            Assert.Equal(2, Interop.DispId(Interop.Reached<LDimParam>(p => p.SetTPar(null))));
-            Assert.Equal(6, Interop.DispId(Interop.Reached<OrdinatedDimParam>(p => p.GetSPar())));
-            Assert.Equal(9, Interop.DispId(Interop.Reached<ParagraphParam>(p => p.Init())));
-            Assert.Equal(11, Interop.DispId(Interop.Reached<LtVariant>(p => p.Init())));
+            Assert.Equal(4, Interop.Reaches<PointParam>(p => p.Init()));
+            Assert.Equal(6, Interop.Reaches<LineSegParam>(p => p.Init()));
+            Assert.Equal(14, Interop.Reaches<LeaderParam>(p => p.SetpPolyline(null)));
+            Assert.Equal(2, Interop.Reaches<LDimParam>(p => p.SetTPar(null)));
+            Assert.Equal(6, Interop.Reaches<OrdinatedDimParam>(p => p.GetSPar()));
+            Assert.Equal(9, Interop.Reaches<ParagraphParam>(p => p.Init()));
+            Assert.Equal(11, Interop.Reaches<LtVariant>(p => p.Init()));
             Assert.Equal(2, Interop.Dispatched<ksChar255>(p => p.Init()));
             Assert.Equal(2, Interop.Dispatched<ksCON>(p => p.GetXc(0)));
         }
@@ -29,43 +29,43 @@ namespace Kompas.Tests
         public void Job2_FeatureDefinitionsAreSetAndRead()
         {
             bool closed = false, flip = false, auto = false;
-            Assert.Equal(2, Interop.DispId(Interop.Reached<LoftSurfaceDefinition>(d => d.GetLoftParam(ref closed, ref flip, ref auto))));
-            Assert.Equal(2, Interop.DispId(Interop.Reached<Macro3DDefinition>(d => d.FeatureCollection())));
-            Assert.Equal(4, Interop.DispId(Interop.Reached<Macro3DDefinition>(d => d.Add(null))));
+            Assert.Equal(2, Interop.Reaches<LoftSurfaceDefinition>(d => d.GetLoftParam(ref closed, ref flip, ref auto)));
+            Assert.Equal(2, Interop.Reaches<Macro3DDefinition>(d => d.FeatureCollection()));
+            Assert.Equal(4, Interop.Reaches<Macro3DDefinition>(d => d.Add(null)));
             Assert.Equal(5, Interop.Dispatched<ksBossExtrusionDefinition>(d => d.SetSideParam(true, 0, 1, 0, false)));
         }
 
         [Fact]
         public void Job3_ConstructionPlanesTakeTheirBase()
         {
-            Assert.Equal(3, Interop.DispId(Interop.Reached<PlaneOffsetDefinition>(d => d.SetPlane(null))));
-            Assert.Equal(4, Interop.DispId(Interop.Reached<PlaneAngleDefinition>(d => d.SetAxis(null))));
-            Assert.Equal(1, Interop.DispId(Interop.Reached<Plane3PointsDefinition>(d => d.SetPoint(1, null))));
-            Assert.Equal(5, Interop.DispId(Interop.Reached<PlaneLineToPlaneDefinition>(d => d.GetPlane())));
-            Assert.Equal(1, Interop.DispId(Interop.Reached<PlaneParam>(p => p.GetPlacement())));
+            Assert.Equal(3, Interop.Reaches<PlaneOffsetDefinition>(d => d.SetPlane(null)));
+            Assert.Equal(4, Interop.Reaches<PlaneAngleDefinition>(d => d.SetAxis(null)));
+            Assert.Equal(1, Interop.Reaches<Plane3PointsDefinition>(d => d.SetPoint(1, null)));
+            Assert.Equal(5, Interop.Reaches<PlaneLineToPlaneDefinition>(d => d.GetPlane()));
+            Assert.Equal(1, Interop.Reaches<PlaneParam>(p => p.GetPlacement()));
         }
 
         [Fact]
         public void Job4_ModelGeometryIsWalked()
         {
             double x = 0, y = 0, z = 0;
-            Assert.Equal(7, Interop.DispId(Interop.Reached<LoopCollection>(c => c.GetByIndex(0))));
-            Assert.Equal(4, Interop.DispId(Interop.Reached<Loop>(l => l.GetLength(0))));
-            Assert.Equal(2, Interop.DispId(Interop.Reached<OrientedEdge>(e => e.GetOrientation())));
-            Assert.Equal(8, Interop.DispId(Interop.Reached<OrientedEdgeCollection>(c => c.FindIt(null))));
-            Assert.Equal(4, Interop.DispId(Interop.Reached<NurbsSurfaceParam>(s => s.GetKnotCollection(true))));
-            Assert.Equal(10, Interop.DispId(Interop.Reached<NurbsPoint3dCollection>(c => c.AddAt(null, 0))));
-            Assert.Equal(1, Interop.DispId(Interop.Reached<LineSeg3dParam>(s => s.GetPointFirst(ref x, ref y, ref z))));
-            Assert.Equal(29, Interop.DispId(Interop.Reached<MassInertiaParam>(m => m.GetAxisZ(ref x, ref y, ref z))));
+            Assert.Equal(7, Interop.Reaches<LoopCollection>(c => c.GetByIndex(0)));
+            Assert.Equal(4, Interop.Reaches<Loop>(l => l.GetLength(0)));
+            Assert.Equal(2, Interop.Reaches<OrientedEdge>(e => e.GetOrientation()));
+            Assert.Equal(8, Interop.Reaches<OrientedEdgeCollection>(c => c.FindIt(null)));
+            Assert.Equal(4, Interop.Reaches<NurbsSurfaceParam>(s => s.GetKnotCollection(true)));
+            Assert.Equal(10, Interop.Reaches<NurbsPoint3dCollection>(c => c.AddAt(null, 0)));
+            Assert.Equal(1, Interop.Reaches<LineSeg3dParam>(s => s.GetPointFirst(ref x, ref y, ref z)));
+            Assert.Equal(29, Interop.Reaches<MassInertiaParam>(m => m.GetAxisZ(ref x, ref y, ref z)));
             Assert.Equal(3, Interop.Dispatched<ksBody>(b => b.IsSolid()));
         }
 
         [Fact]
         public void Job5_AssemblyComponentsArePlacedAndMated()
         {
-            Assert.Equal(7, Interop.DispId(Interop.Reached<MateConstraint>(m => m.SetBaseObj(0, null))));
-            Assert.Equal(7, Interop.DispId(Interop.Reached<PartCollection>(c => c.GetByName("part", false, true))));
-            Assert.Equal(5, Interop.DispId(Interop.Reached<PlacementParam>(p => p.Init())));
+            Assert.Equal(7, Interop.Reaches<MateConstraint>(m => m.SetBaseObj(0, null)));
+            Assert.Equal(7, Interop.Reaches<PartCollection>(c => c.GetByName("part", false, true)));
+            Assert.Equal(5, Interop.Reaches<PlacementParam>(p => p.Init()));
             Assert.Equal(8, Interop.Dispatched<ksMateConstraintCollection>(c => c.RemoveMateConstraint(null)));
             Assert.Equal(7, Interop.Dispatched<ksComponentPositioner>(p => p.Prepare(null, 0)));
         }
@@ -73,8 +73,8 @@ namespace Kompas.Tests
         [Fact]
         public void Job6_InteractiveInputIsPrepared()
         {
-            Assert.Equal(3, Interop.DispId(Interop.Reached<OverlapObjectOptions>(o => o.Init())));
-            Assert.Equal(8, Interop.DispId(Interop.Reached<ParametrizationParam>(p => p.Init())));
+            Assert.Equal(3, Interop.Reaches<OverlapObjectOptions>(o => o.Init()));
+            Assert.Equal(8, Interop.Reaches<ParametrizationParam>(p => p.Init()));
             Assert.Equal(12, Interop.Dispatched<ksRequestInfo>(r => r.SetCallBackC("OnPoint", 0, null)));
             Assert.Equal(18, Interop.Dispatched<ksRequestInfo3D>(r => r.SetProcessParam(null)));
             Assert.Equal(1, Interop.Dispatched<ksChooseMng>(m => m.Choose(null)));
@@ -90,8 +90,8 @@ namespace Kompas.Tests
             Assert.True(create(null, 5));
             Assert.Equal(new[] { "BeginOpenDocument part.m3d", "CreateDocument 5" }, sink.Calls);
             double x = 0, y = 0;
-            Assert.Equal(3, Interop.DispId(Interop.Reached<Object2DNotifyResult>(r => r.GetSheetPoint(true, ref x, ref y))));
-            Assert.Equal(3, Interop.DispId(Interop.Reached<Object3DNotifyResult>(r => r.GetPlacement())));
+            Assert.Equal(3, Interop.Reaches<Object2DNotifyResult>(r => r.GetSheetPoint(true, ref x, ref y)));
+            Assert.Equal(3, Interop.Reaches<Object3DNotifyResult>(r => r.GetPlacement()));
         }
 
         class Sink : ksKompasObjectNotify

@@ -15,7 +15,7 @@ namespace Kompas.Tests
     /// </summary>
     static class Interop
     {
-        public static readonly Assembly[] Libraries = { typeof(Kompas6API5.ksPointParam).Assembly };
+        public static readonly Assembly[] Libraries = { typeof(Kompas6API5.ksPointParam).Assembly, typeof(KompasAPI7.IApplication).Assembly };
 
         public static IEnumerable<Type> Types => Libraries.SelectMany(a => a.GetTypes());
 
@@ -30,10 +30,19 @@ namespace Kompas.Tests
             return property?.GetCustomAttribute<DispIdAttribute>()?.Value;
         }
 
+        /// <summary>
+        /// How a parameter crosses to COM: its MarshalAs, or where it has none, what COM interop
+        /// does by default (VARIANT_BOOL, BSTR, a 4-byte enum, an interface pointer, a VARIANT).
+        /// </summary>
         static string Marshal(ParameterInfo p)
         {
             var a = p.GetCustomAttributes(typeof(MarshalAsAttribute), false).Cast<MarshalAsAttribute>().FirstOrDefault();
-            return p.ParameterType + (a == null ? "" : ":" + a.Value + (a.MarshalTypeRef == null ? "" : "/" + a.MarshalTypeRef.Name));
+            var type = p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType;
+            var as_ = a != null ? a.Value.ToString()
+                : type == typeof(bool) ? "VariantBool" : type == typeof(string) ? "BStr" : type.IsEnum ? "I4"
+                : type.IsInterface ? "Interface" : type == typeof(object) ? "Struct" : "";
+            var marshaler = a?.MarshalTypeRef?.FullName ?? a?.MarshalType?.Split(',')[0];
+            return p.ParameterType + ":" + as_ + (marshaler == null ? "" : "/" + marshaler);
         }
 
         /// <summary>The signature as the marshaller sees it: types, MarshalAs and defaults.</summary>
@@ -57,21 +66,33 @@ namespace Kompas.Tests
             });
 
         /// <summary>
-        /// The member of the coclass that a call through T reaches, after checking that T's
-        /// CoClass implements T and that the call carries the member's DispId and marshalling.
+        /// The DispId that a call through T carries, after checking that T's CoClass implements T
+        /// and that the call reaches a member of it that agrees with the call.
         /// </summary>
-        public static MethodInfo Reached<T>(Expression<Action<T>> call)
+        public static int? Reaches<T>(Expression<Func<T, object>> read) => Reaches<T>((LambdaExpression)read);
+
+        public static int? Reaches<T>(Expression<Action<T>> call) => Reaches<T>((LambdaExpression)call);
+
+        static int? Reaches<T>(LambdaExpression call)
         {
             var called = Called(call.Body);
             var coclass = typeof(T).GetCustomAttribute<CoClassAttribute>().CoClass;
             Assert.Contains(typeof(T), coclass.GetInterfaces());
             var reached = Calls(coclass).Single(c => c.Called == called).Reached;
-            Assert.Equal(DispId(reached), DispId(called));
-            Assert.Equal(Marshalling(reached), Marshalling(called));
-            return reached;
+            Assert.True(Agree(called, reached), called.Name);
+            return DispId(called);
         }
 
+        /// <summary>
+        /// A call carries the DispId of the interface member, which must be the one the coclass
+        /// member declares where it declares one, and both must marshal alike.
+        /// </summary>
+        public static bool Agree(MethodInfo called, MethodInfo reached) =>
+            (DispId(reached) == null || DispId(reached) == DispId(called)) && Marshalling(called) == Marshalling(reached);
+
         /// <summary>The DispId a call through an interface with no coclass in the library carries.</summary>
+        public static int? Dispatched<T>(Expression<Func<T, object>> call) => DispId(Called(call.Body));
+
         public static int? Dispatched<T>(Expression<Action<T>> call) => DispId(Called(call.Body));
 
         static MethodInfo Called(Expression body) => body switch

@@ -12,8 +12,7 @@ namespace Kompas.Tests
         public void EveryInterfaceMemberAgreesWithTheCoclassMemberImplementingIt()
         {
             var disagreements = Interop.Coclasses.SelectMany(c => Interop.Calls(c)
-                .Where(x => Interop.DispId(x.Called) != Interop.DispId(x.Reached)
-                         || Interop.Marshalling(x.Called) != Interop.Marshalling(x.Reached))
+                .Where(x => !Interop.Agree(x.Called, x.Reached))
                 .Select(x => $"{c.Name}: {x.Called.DeclaringType.Name}.{x.Called.Name} [{Interop.DispId(x.Called)}] {Interop.Marshalling(x.Called)}"
                            + $" -> [{Interop.DispId(x.Reached)}] {Interop.Marshalling(x.Reached)}"));
             Assert.Empty(disagreements);
@@ -51,6 +50,18 @@ namespace Kompas.Tests
                 var member = sink.GetMethod(handler.Name.Substring(sink.Name.Length + 1, handler.Name.Length - sink.Name.Length - 1 - "EventHandler".Length));
                 Assert.Equal(Interop.Marshalling(member), Interop.Marshalling(handler.GetMethod("Invoke")));
             }
+        }
+
+        [Fact]
+        public void EveryGetEnumeratorIsTheNewEnumMemberWithTheEnumVariantMarshaler()
+        {
+            var enumerators = Interop.Types.Where(t => t.IsInterface || t.IsImport)
+                .SelectMany(t => t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                .Where(m => m.Name.EndsWith("GetEnumerator")).ToList();
+            Assert.NotEmpty(enumerators);
+            Assert.Empty(enumerators.Where(m => (m.IsPublic && Interop.DispId(m) != -4)
+                    || !Interop.Marshalling(m).StartsWith("System.Collections.IEnumerator:CustomMarshaler/System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler("))
+                .Select(m => m.DeclaringType.Name + "." + m.Name));
         }
     }
 }
