@@ -1,4 +1,3 @@
-using System.Linq;
 using Kompas6API5;
 using Xunit;
 
