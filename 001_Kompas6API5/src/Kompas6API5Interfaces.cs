@@ -1,4 +1,3 @@
-using System;
 using System.Runtime.InteropServices;
 
 #pragma warning disable 1591
@@ -356,7 +355,8 @@ namespace Kompas6API5
     }
 
     /// <summary>
-    /// ksMacro3DDefinition.FeatureCollection and Object3DNotifyResultClass.GetFeatureCollection return it; the library calls none of its members.
+    /// ksMacro3DDefinition.FeatureCollection and Object3DNotifyResultClass.GetFeatureCollection
+    /// return it; the library calls none of its members.
     /// </summary>
     [ComImport]
     [Guid("BFCEEFE1-1CBD-4230-9958-D78ACFBED8EC")]
@@ -373,7 +373,8 @@ namespace Kompas6API5
     }
 
     /// <summary>
-    /// ksComponentPositioner.SetPlaneByPlacement takes it and Object3DNotifyResultClass.GetPlacement returns it; the library calls none of its members.
+    /// ksComponentPositioner.SetPlaneByPlacement takes it and Object3DNotifyResultClass.GetPlacement
+    /// returns it; the library calls none of its members.
     /// </summary>
     [ComImport]
     [Guid("168FFCEB-D518-475A-8ADF-77E6B86A1507")]
