@@ -1,7 +1,7 @@
 // A plain stand-in for the CAD application that serves the Kompas6API5 and KompasAPI7 interop
 // types, for machines that have neither the application nor COM. It can stand behind any of their
-// interfaces and does only what the members' names say: properties keep what is set, collections
-// keep what is added, and every other call is accepted. It is not the application.
+// interfaces and does only what the members' names say: properties and Set…/Get… pairs keep what is
+// set, collections keep what is added, and every other call is accepted. It is not the application.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -17,6 +17,7 @@ namespace Stubs
     {
         readonly Dictionary<string, object> properties = new Dictionary<string, object>();
         readonly List<object> items = new List<object>();
+        readonly Dictionary<string, object[]> pairs = new Dictionary<string, object[]>();
 
         /// <summary>A new object of the stand-in host, reached through T.</summary>
         public static T Create<T>() => (T)Create(typeof(T));
@@ -28,6 +29,27 @@ namespace Stubs
         {
             var name = method.Name;
             var result = method.ReturnType;
+            var parameters = method.GetParameters();
+            for (var i = 0; i < args.Length; i++)
+                if (args[i] == null && parameters[i].ParameterType.IsByRef)
+                    args[i] = Default(parameters[i].ParameterType.GetElementType());
+            if (name.StartsWith("Set") && method.DeclaringType.GetMethod("Get" + name.Substring(3)) is MethodInfo get)
+                pairs[Key(name.Substring(3), args.Take(IndexCount(get)))] = args.Skip(IndexCount(get)).ToArray();
+            else if (name.StartsWith("Get") && pairs.TryGetValue(Key(name.Substring(3), args.Take(IndexCount(method))), out var kept))
+            {
+                var at = Array.FindIndex(kept, value => Fits(value, result));
+                if (!parameters.Any(p => p.ParameterType.IsByRef) && at >= 0)
+                    return kept[at];
+                at = 0;
+                foreach (var parameter in parameters.Where(p => p.ParameterType.IsByRef))
+                {
+                    var type = parameter.ParameterType.GetElementType();
+                    while (at < kept.Length && !Fits(kept[at], type))
+                        at++;
+                    if (at < kept.Length)
+                        args[parameter.Position] = kept[at++];
+                }
+            }
             if (name.StartsWith("set_"))
             {
                 properties[Key(name.Substring(4), args.Take(args.Length - 1))] = args.Last();
@@ -76,6 +98,11 @@ namespace Stubs
             items.RemoveAt(index);
             return true;
         }
+
+        /// <summary>How many arguments of a Get… name what it reads: those taken by value before its first ref or out.</summary>
+        static int IndexCount(MethodInfo get) => get.GetParameters().TakeWhile(p => !p.ParameterType.IsByRef).Count();
+
+        static bool Fits(object value, Type type) => value == null ? !type.IsValueType : type.IsInstanceOfType(value);
 
         static string Key(string property, IEnumerable<object> index) => property + "[" + string.Join(",", index) + "]";
 
