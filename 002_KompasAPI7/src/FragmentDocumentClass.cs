@@ -217,7 +217,8 @@ namespace KompasAPI7
         }
 
         /// <summary>
-        /// This must keep the IDispatch return marshalling used by the public method at 424.
+        /// This must keep the IDispatch return marshalling used by the public
+        /// GetDrawingObjectNotifyResult above.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
