@@ -10,7 +10,7 @@ namespace Kompas6API5
     /// dispatched by DispId to the live object, so DispIds must match the type library exactly or
     /// calls reach the wrong member.
     /// </summary>
-    [ComImport, TypeLibType(2), ClassInterface(ClassInterfaceType.None), Guid("25AE92BA-055F-431E-AC3E-EA2E793D446C")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("25AE92BA-055F-431E-AC3E-EA2E793D446C")]
     public class NurbsPoint3dCollectionClass : ksNurbsPoint3dCollection, Kompas6API5.NurbsPoint3dCollection
     {
         /// <summary>
@@ -58,7 +58,7 @@ namespace Kompas6API5
         public virtual extern int FindIt([In, MarshalAs(UnmanagedType.IDispatch)] object entity);
     }
 
-    [ComImport, TypeLibType(2), ClassInterface(ClassInterfaceType.None), Guid("4F3C6D95-FBDC-4C53-AE82-9AF9C05093FF")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("4F3C6D95-FBDC-4C53-AE82-9AF9C05093FF")]
     public class NurbsPoint3dParamClass : ksNurbsPoint3dParam, Kompas6API5.NurbsPoint3dParam
     {
         /// <summary>
@@ -69,7 +69,7 @@ namespace Kompas6API5
         public virtual extern bool GetPoint(ref double x, ref double y, ref double z);
     }
 
-    [ComImport, TypeLibType(2), ClassInterface(ClassInterfaceType.None), Guid("7F7D6F9B-97DA-11D6-8732-00C0262CDD2C")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("7F7D6F9B-97DA-11D6-8732-00C0262CDD2C")]
     public class NurbsPointParamClass : ksNurbsPointParam, Kompas6API5.NurbsPointParam
     {
         /// <summary>
@@ -80,7 +80,7 @@ namespace Kompas6API5
         public virtual extern bool Init();
     }
 
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("BA13BE42-059B-4EEB-9C39-673732763EE3")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("BA13BE42-059B-4EEB-9C39-673732763EE3")]
     public class NurbsSurfaceParamClass : ksNurbsSurfaceParam, Kompas6API5.NurbsSurfaceParam
     {
         /// <summary>
@@ -103,7 +103,7 @@ namespace Kompas6API5
         public virtual extern bool GetPeriodic(bool paramU);
     }
 
-    [ComImport, TypeLibType(2), ClassInterface(ClassInterfaceType.None), Guid("DE8219EC-0A9F-44E1-AC2B-F17269484FFF")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("DE8219EC-0A9F-44E1-AC2B-F17269484FFF")]
     public class Object2DNotifyResultClass : ksObject2DNotifyResult, Kompas6API5.Object2DNotifyResult
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -131,7 +131,7 @@ namespace Kompas6API5
         public virtual extern bool GetScale(ref double sx, ref double sy);
     }
 
-    [ComImport, TypeLibType(2), Guid("600F12DF-D8B8-4CA8-A476-D2A7E425C740"), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("600F12DF-D8B8-4CA8-A476-D2A7E425C740"), ClassInterface(ClassInterfaceType.None)]
     public class Object3DNotifyResultClass : ksObject3DNotifyResult, Kompas6API5.Object3DNotifyResult
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -146,7 +146,7 @@ namespace Kompas6API5
         public virtual extern placement GetPlacement();
     }
 
-    [ComImport, TypeLibType(2), Guid("FBCC5B89-996C-11D6-8732-00C0262CDD2C"), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("FBCC5B89-996C-11D6-8732-00C0262CDD2C"), ClassInterface(ClassInterfaceType.None)]
     public class OrdinatedDimParamClass : ksOrdinatedDimParam, Kompas6API5.OrdinatedDimParam
     {
         /// <summary>
@@ -177,7 +177,7 @@ namespace Kompas6API5
     /// Read-only counterpart of the NURBS collection: it has no Add, Detach or Clear, so contents
     /// change only on the COM side and refresh rereads them.
     /// </summary>
-    [ComImport, TypeLibType(2), Guid("6EF08DCB-A1D4-43A2-ACAF-AF32FDE5F338"), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("6EF08DCB-A1D4-43A2-ACAF-AF32FDE5F338"), ClassInterface(ClassInterfaceType.None)]
     public class OrientedEdgeCollectionClass : ksOrientedEdgeCollection, Kompas6API5.OrientedEdgeCollection
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -198,7 +198,7 @@ namespace Kompas6API5
         public virtual extern int FindIt([In, MarshalAs(UnmanagedType.IDispatch)] object entity);
     }
 
-    [ComImport, TypeLibType(2), Guid("C66FB80F-97BE-4437-A8A0-AEDCFCBCF982"), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("C66FB80F-97BE-4437-A8A0-AEDCFCBCF982"), ClassInterface(ClassInterfaceType.None)]
     public class OrientedEdgeClass : ksOrientedEdge, Kompas6API5.OrientedEdge
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -219,7 +219,7 @@ namespace Kompas6API5
         public virtual extern object GetNext();
     }
 
-    [ComImport, TypeLibType(2), Guid("E41D019C-2D40-452D-8F7B-3FB5FE2D3E8E"), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E41D019C-2D40-452D-8F7B-3FB5FE2D3E8E"), ClassInterface(ClassInterfaceType.None)]
     public class OverlapObjectOptionsClass : ksOverlapObjectOptions, Kompas6API5.OverlapObjectOptions
     {
         /// <summary>
@@ -230,7 +230,7 @@ namespace Kompas6API5
         public virtual extern bool Init();
     }
 
-    [ComImport, TypeLibType(2), Guid("364521B4-94B5-11D6-8732-00C0262CDD2C"), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("364521B4-94B5-11D6-8732-00C0262CDD2C"), ClassInterface(ClassInterfaceType.None)]
     public class ParagraphParamClass : ksParagraphParam, Kompas6API5.ParagraphParam
     {
         /// <summary>
@@ -241,7 +241,7 @@ namespace Kompas6API5
         public virtual extern bool Init();
     }
 
-    [ComImport, TypeLibType(2), Guid("ABBA6CE1-CB4C-4A32-98B4-B639352C75BB"), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("ABBA6CE1-CB4C-4A32-98B4-B639352C75BB"), ClassInterface(ClassInterfaceType.None)]
     public class ParametrizationParamClass : ksParametrizationParam, Kompas6API5.ParametrizationParam
     {
         [DispId(8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -8,7 +8,7 @@ namespace Kompas6API5
     /// Dispatch-only COM interface (InterfaceType 2): every call goes through IDispatch by DispId,
     /// so changing a DispId breaks the binding while member order does not matter.
     /// </summary>
-    [Guid("02556461-D088-4F00-AE61-D366082DB9BC"), TypeLibType(0x1000), InterfaceType(2), ComImport]
+    [Guid("02556461-D088-4F00-AE61-D366082DB9BC"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface ksMacro3DDefinition
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]

@@ -8,7 +8,7 @@ namespace Kompas6API5
     /// Dispatch-only interface; members bind by DispId, so those numbers must stay as declared even
     /// though they start at 9 rather than 1.
     /// </summary>
-    [InterfaceType(2), Guid("9AF8E341-98A0-11D6-95CE-00C0262D30E3"), TypeLibType(0x1000), ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("9AF8E341-98A0-11D6-95CE-00C0262D30E3"), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ksMarkerLeaderParam
     {
         /// <summary>

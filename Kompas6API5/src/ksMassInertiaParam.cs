@@ -8,7 +8,7 @@ namespace Kompas6API5
     /// Dispatch-only; DispIds here are hexadecimal (0x16 is 22, 0x1b to 0x1d are 27 to 29) and must
     /// match the host's numbers exactly.
     /// </summary>
-    [Guid("283F77EB-7E2C-4F71-8B16-4D286FA4857E"), TypeLibType(0x1000), InterfaceType(2), ComImport]
+    [Guid("283F77EB-7E2C-4F71-8B16-4D286FA4857E"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface ksMassInertiaParam
     {
         [DispId(0x16), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

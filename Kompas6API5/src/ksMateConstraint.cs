@@ -7,7 +7,7 @@ namespace Kompas6API5
     /// <summary>
     /// Dispatch-only interface for one assembly mate; calls bind by DispId, not by member position.
     /// </summary>
-    [InterfaceType(2), TypeLibType(0x1000), Guid("508A0CC4-9D74-11D6-95CE-00C0262D30E3"), ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("508A0CC4-9D74-11D6-95CE-00C0262D30E3"), ComImport]
     public interface ksMateConstraint
     {
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

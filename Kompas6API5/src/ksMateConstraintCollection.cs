@@ -8,7 +8,7 @@ namespace Kompas6API5
     /// Dispatch-only collection; each member binds by its DispId, so renaming a method is harmless
     /// but renumbering is not.
     /// </summary>
-    [InterfaceType(2), Guid("03CEAC84-C0B8-11D6-8734-00C0262CDD2C"), TypeLibType(0x1000), ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("03CEAC84-C0B8-11D6-8734-00C0262CDD2C"), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ksMateConstraintCollection
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -4,7 +4,7 @@ namespace Kompas6API5
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(0x1000), Guid("3198E121-9585-11D6-95CE-00C0262D30E3"), InterfaceType(2), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("3198E121-9585-11D6-95CE-00C0262D30E3"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface ksMathPointParam
     {
         /// <summary>

@@ -8,8 +8,8 @@ namespace Kompas6API5
 	/// Dispatch interface; only Init is exposed.
 	/// </summary>
 	[Guid("2A4D4542-95B3-11D6-8732-00C0262CDD2C")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ksRDimDrawingParam
 	{

@@ -7,9 +7,9 @@ namespace Kompas6API5
 	/// <summary>
 	/// Dimension parameters split into three sub-objects T, D and S, each exchanged as IDispatch.
 	/// </summary>
-	[TypeLibType(4096)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[Guid("7F7D6F81-97DA-11D6-8732-00C0262CDD2C")]
-	[InterfaceType(2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ksRDimParam
 	{

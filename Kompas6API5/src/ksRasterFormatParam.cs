@@ -9,8 +9,8 @@ namespace Kompas6API5
 	/// the server's type library.
 	/// </summary>
 	[Guid("1A91A8AB-AF8C-4EE3-86D4-0A9C00123195")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ksRasterFormatParam
 	{

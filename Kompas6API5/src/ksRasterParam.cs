@@ -9,8 +9,8 @@ namespace Kompas6API5
 	/// declaration.
 	/// </summary>
 	[Guid("7F7D6FAB-97DA-11D6-8732-00C0262CDD2C")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ksRasterParam
 	{

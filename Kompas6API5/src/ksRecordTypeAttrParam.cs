@@ -8,8 +8,8 @@ namespace Kompas6API5
 	/// Dispatch-only interface; Init is the only member exposed here.
 	/// </summary>
 	[Guid("4FD7CE8D-9968-11D6-95CE-00C0262D30E3")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ksRecordTypeAttrParam
 	{

@@ -8,8 +8,8 @@ namespace Kompas6API5
 	/// Dispatch interface for rectangle parameters; member order here does not matter, DispIds do.
 	/// </summary>
 	[Guid("E79C2510-9584-11D6-8732-00C0262CDD2C")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ksRectangleParam
 	{

@@ -8,8 +8,8 @@ namespace Kompas6API5
 	/// Dispatch interface for regular polygon parameters; calls bind by DispId.
 	/// </summary>
 	[Guid("E79C250D-9584-11D6-8732-00C0262CDD2C")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ksRegularPolygonParam
 	{

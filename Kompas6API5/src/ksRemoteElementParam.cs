@@ -8,8 +8,8 @@ namespace Kompas6API5
 	/// Dispatch interface for remote element parameters.
 	/// </summary>
 	[Guid("25076616-4949-455E-A45C-1B801884D825")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ksRemoteElementParam
 	{

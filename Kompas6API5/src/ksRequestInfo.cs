@@ -9,8 +9,8 @@ namespace Kompas6API5
 	/// optional dispatch object.
 	/// </summary>
 	[Guid("9AF8E356-98A0-11D6-95CE-00C0262D30E3")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ksRequestInfo
 	{

@@ -8,8 +8,8 @@ namespace Kompas6API5
 	/// Rib definition: a sketch plus thin-wall settings.
 	/// </summary>
 	[Guid("DEEFF002-C3E2-11D6-8734-00C0262CDD2C")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ksRibDefinition
 	{

@@ -8,8 +8,8 @@ namespace Kompas6API5
 	/// Rotated surface definition: a sketch plus per-side angle settings.
 	/// </summary>
 	[Guid("FD27841D-1374-4F7F-AE8A-C2A44F89120D")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ksRotatedSurfaceDefinition
 	{

@@ -8,8 +8,8 @@ namespace Kompas6API5
 	/// Roughness parameters with a text object and two init variants.
 	/// </summary>
 	[Guid("3F715E33-97D9-11D6-95CE-00C0262D30E3")]
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ksRoughPar
 	{
