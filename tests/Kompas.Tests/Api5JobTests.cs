@@ -4,14 +4,14 @@ using Xunit;
 namespace Kompas.Tests
 {
     /// <summary>
-    /// Jobs 1 to 7: each coclass interface leads to its coclass, and each call a client makes
+    /// The API 5 jobs: each coclass interface leads to its coclass, and each call a client makes
     /// reaches the coclass member with the DispId below; calls through interfaces with no coclass
     /// in the library carry the DispId below.
     /// </summary>
     public class Api5JobTests
     {
         [Fact]
-        public void Job1_ParametersOf2DObjectsAreFilledAndRead()
+        public void ParametersOf2DObjectsAreFilledAndRead()
         {
             Assert.Equal(4, Interop.Reaches<PointParam>(p => p.Init()));
             Assert.Equal(6, Interop.Reaches<LineSegParam>(p => p.Init()));
@@ -25,7 +25,7 @@ namespace Kompas.Tests
         }
 
         [Fact]
-        public void Job2_FeatureDefinitionsAreSetAndRead()
+        public void FeatureDefinitionsAreSetAndRead()
         {
             bool closed = false, flip = false, auto = false;
             Assert.Equal(2, Interop.Reaches<LoftSurfaceDefinition>(d => d.GetLoftParam(ref closed, ref flip, ref auto)));
@@ -35,7 +35,7 @@ namespace Kompas.Tests
         }
 
         [Fact]
-        public void Job3_ConstructionPlanesTakeTheirBase()
+        public void ConstructionPlanesTakeTheirBase()
         {
             Assert.Equal(3, Interop.Reaches<PlaneOffsetDefinition>(d => d.SetPlane(null)));
             Assert.Equal(4, Interop.Reaches<PlaneAngleDefinition>(d => d.SetAxis(null)));
@@ -45,7 +45,7 @@ namespace Kompas.Tests
         }
 
         [Fact]
-        public void Job4_ModelGeometryIsWalked()
+        public void ModelGeometryIsWalked()
         {
             double x = 0, y = 0, z = 0;
             Assert.Equal(7, Interop.Reaches<LoopCollection>(c => c.GetByIndex(0)));
@@ -60,7 +60,7 @@ namespace Kompas.Tests
         }
 
         [Fact]
-        public void Job5_AssemblyComponentsArePlacedAndMated()
+        public void AssemblyComponentsArePlacedAndMated()
         {
             Assert.Equal(7, Interop.Reaches<MateConstraint>(m => m.SetBaseObj(0, null)));
             Assert.Equal(7, Interop.Reaches<PartCollection>(c => c.GetByName("part", false, true)));
@@ -70,7 +70,7 @@ namespace Kompas.Tests
         }
 
         [Fact]
-        public void Job6_InteractiveInputIsPrepared()
+        public void InteractiveInputIsPrepared()
         {
             Assert.Equal(3, Interop.Reaches<OverlapObjectOptions>(o => o.Init()));
             Assert.Equal(8, Interop.Reaches<ParametrizationParam>(p => p.Init()));
@@ -80,7 +80,7 @@ namespace Kompas.Tests
         }
 
         [Fact]
-        public void Job7_ApplicationEventsReachTheClientsSink()
+        public void ApplicationEventsReachTheClientsSink()
         {
             var sink = new Sink();
             ksKompasObjectNotify_BeginOpenDocumentEventHandler beginOpen = sink.BeginOpenDocument;

@@ -5,13 +5,13 @@ using Xunit;
 namespace Kompas.Tests
 {
     /// <summary>
-    /// Jobs 8 to 12, as the API 5 job tests: the DispId each call carries once it is seen to reach
+    /// The API 7 jobs, as the API 5 job tests: the DispId each call carries once it is seen to reach
     /// a coclass member that agrees with it. A null DispId is one that no file gives.
     /// </summary>
     public class Api7JobTests
     {
         [Fact]
-        public void Job8_TheApplicationIsDriven()
+        public void TheApplicationIsDriven()
         {
             Assert.Equal(3, Interop.Dispatched<IApplication>(a => a.Quit()));
             Assert.Equal(4, Interop.Dispatched<IApplication>(a => a.CreateProcessParam()));
@@ -21,7 +21,7 @@ namespace Kompas.Tests
         }
 
         [Fact]
-        public void Job9_DocumentsAreAddedOpenedSavedAndClosed()
+        public void DocumentsAreAddedOpenedSavedAndClosed()
         {
             Assert.Equal(1, Interop.Reaches<Documents>(d => d.Add((DocumentTypeEnum)5, true)));
             Assert.Equal(2, Interop.Reaches<Documents>(d => d.Open("part.m3d", true, false)));
@@ -40,7 +40,7 @@ namespace Kompas.Tests
         }
 
         [Fact]
-        public void Job10_DocumentWindowsAreZoomedAndConverted()
+        public void DocumentWindowsAreZoomedAndConverted()
         {
             double x, y, z;
             Assert.Equal(-4, Interop.Reaches<DocumentFrames>(f => f.GetEnumerator()));
@@ -51,7 +51,7 @@ namespace Kompas.Tests
         }
 
         [Fact]
-        public void Job11_The2DDocumentStructureIsWalked()
+        public void The2DDocumentStructureIsWalked()
         {
             Assert.Null(Interop.Reaches<DrawingDocument>(d => d.ViewsAndLayersManager));
             Assert.Null(Interop.Reaches<ViewsAndLayersManager>(m => m.Parent));
@@ -68,7 +68,7 @@ namespace Kompas.Tests
         }
 
         [Fact]
-        public void Job12_ThePropertyPanelIsBuilt()
+        public void ThePropertyPanelIsBuilt()
         {
             Assert.Equal(2, Interop.Reaches<PropertyTabs>(t => t.Add("Parameters")));
             Assert.Null(Interop.Reaches<PropertyTab>(t => t.Parent));
